@@ -16,10 +16,11 @@ namespace Roblox_to_exe_compiler
         private void Button1_Click(object sender, EventArgs e)
         {
             My.MyProject.Computer.FileSystem.WriteAllText("log.dll", TextBox1.Text, append: true);
+            My.MyProject.Computer.FileSystem.WriteAllText("settings.dll", TextBox2.Text, append: true);
             System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
             startInfo.FileName = "program001.bat";
             System.Diagnostics.Process process = System.Diagnostics.Process.Start(startInfo);
-            My.MyProject.Computer.FileSystem.WriteAllText("settings.dll", TextBox2.Text, append: true);
+            process?.Dispose();
         }
 
         private void Form1_Load(object sender, EventArgs e)
