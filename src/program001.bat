@@ -1,7 +1,5 @@
 @echo off
 title Roblox to exe compiler
-:wait
-if not exist settings.dll goto wait
 for /f "delims=" %%a in (log.dll) do set url=%%a
 for /f "delims=" %%a in (settings.dll) do set name=%%a
 if not exist output mkdir output
