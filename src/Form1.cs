@@ -1,7 +1,4 @@
 using System;
-using static Microsoft.VisualBasic.Interaction;
-using static Microsoft.VisualBasic.CompilerServices.Operators;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Roblox_to_exe_compiler
 {

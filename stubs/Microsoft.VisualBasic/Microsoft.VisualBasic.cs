@@ -18,20 +18,12 @@ namespace Microsoft.VisualBasic
         {
         }
     }
-
-    public static class Interaction
-    {
-    }
 }
 
 namespace Microsoft.VisualBasic.CompilerServices
 {
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class DesignerGeneratedAttribute : Attribute
-    {
-    }
-
-    public static class Operators
     {
     }
 
