@@ -17,7 +17,7 @@ namespace Roblox_to_exe_compiler.My
                 }
                 set
                 {
-                    if ((object)value == (object)this.m_Form1)
+                    if (value == this.m_Form1)
                         return;
                     if (value != null)
                         throw new global::System.ArgumentException("Property can only be set to Nothing");
@@ -171,7 +171,7 @@ namespace Roblox_to_exe_compiler.My
                 [global::System.Diagnostics.DebuggerHidden]
                 get
                 {
-                    if ((object)m_ThreadStaticValue == null)
+                    if (m_ThreadStaticValue == null)
                         m_ThreadStaticValue = new T();
                     return m_ThreadStaticValue;
                 }
