@@ -21,22 +21,13 @@ namespace Roblox_to_exe_compiler.My
             {
                 if (!addedHandler)
                 {
-                    var @lock = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(@lock);
-                    bool gotLock = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        global::System.Threading.Monitor.Enter(@lock, ref gotLock);
                         if (!addedHandler)
                         {
                             global::Roblox_to_exe_compiler.My.MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        if (gotLock)
-                            global::System.Threading.Monitor.Exit(@lock);
                     }
                 }
 

@@ -27,15 +27,6 @@ namespace Microsoft.VisualBasic.CompilerServices
     {
     }
 
-    public static class ObjectFlowControl
-    {
-        public static void CheckForSyncLockOnValueType(object Expression)
-        {
-            if (Expression != null && Expression.GetType().IsValueType)
-                throw new ArgumentException("A value of the value type '" + Expression.GetType().Name + "' cannot be locked.");
-        }
-    }
-
     public static class ProjectData
     {
         [ThreadStatic]
